@@ -1,0 +1,17 @@
+using System.Diagnostics.Contracts;
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Andy;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Metabase;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Fore;
+
+namespace Dorlalix.P5.Interop.Workspace
+{
+    /// <summary>
+    /// Drag-enter handler. It shares the DragEventArgs shape with DragOver and DragDrop, so one
+    /// method body can serve all three.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IWorkspaceBoxEvents_OnDragEnterEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.DragEventArgs Args);
+}

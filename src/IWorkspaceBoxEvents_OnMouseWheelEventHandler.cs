@@ -1,0 +1,16 @@
+using System.Diagnostics.Contracts;
+using System.Runtime.InteropServices;
+using Dorlalix.P5.Interop.Andy;
+using Dorlalix.P5.Interop.Forms;
+using Dorlalix.P5.Interop.Metabase;
+using Dorlalix.P5.Interop.MsXml2;
+using Dorlalix.P5.Interop.Fore;
+
+namespace Dorlalix.P5.Interop.Workspace
+{
+    /// <summary>
+    /// Mouse-wheel handler. It uses a separate MouseWheelEventArgs interface.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IWorkspaceBoxEvents_OnMouseWheelEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.MouseWheelEventArgs Args);
+}
