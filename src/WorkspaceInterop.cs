@@ -45,6 +45,26 @@ namespace Dorlalix.P5.Interop.Workspace
             m_aEventSinkHelpers = new ArrayList();
         }
 
+        // Unadvises every sink helper that is advised and releases the connection point, if this
+        // provider holds one. Dispose calls it by name.
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IUiWorkspaceEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         #region IDisposable Members
 
         public void Dispose()
@@ -108,6 +128,26 @@ namespace Dorlalix.P5.Interop.Workspace
         public IUiWorkspaceObjectEvents_EventProvider(Object A_1)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)A_1;
+        }
+
+        // Unadvises every sink helper that is advised and releases the connection point, if this
+        // provider holds one. Dispose calls it by name.
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IUiWorkspaceObjectEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         #region IDisposable Members
