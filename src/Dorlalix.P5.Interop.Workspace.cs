@@ -1346,6 +1346,31 @@ namespace Dorlalix.P5.Interop.Workspace
         }
 
         /// <summary>
+        /// Unadvises every sink helper in the list and releases the connection point, if one is
+        /// held. It also runs on the collector's finalizer thread, so it lets no exception out.
+        /// </summary>
+        ~IWorkspaceBoxEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IWorkspaceBoxEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
+        /// <summary>
         /// Runs finalization now instead of leaving it to the garbage collector.
         /// </summary>
         public void Dispose()
