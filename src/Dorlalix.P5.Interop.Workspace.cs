@@ -42,11 +42,8 @@ namespace Dorlalix.P5.Interop.Workspace
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            // Guid(byte[]) requires exactly 16 bytes. This value names the events interface whose
-            // sinks are advised.
-            Guid eventsGuid = new Guid(new System.Byte[16] {
-                    0x37,0x50,0xE4,0xAC,0xED,0x23,0x36,0x40,0x9F,0xF0,0x06,0x4D,0x45,0x5E,0xFE,0x48
-                });
+            // The events interface whose sinks are advised.
+            Guid eventsGuid = typeof(IWorkspaceBoxEvents).GUID;
             // A failing HRESULT from FindConnectionPoint surfaces as an exception. Then neither
             // field is assigned, so this add fails and the next add tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);

@@ -29,13 +29,7 @@ namespace Dorlalix.P5.Interop.Workspace
         private void Init()
         {
             IConnectionPoint cp = null;
-            Guid g = new Guid(
-                new byte[]
-                {
-                    (byte)0x39, (byte)0x50, (byte)0xE4, (byte)0xAC, (byte)0xED, (byte)0x23, (byte)0x36, (byte)0x40, 
-                    (byte)0x9F, (byte)0xF0, (byte)0x06, (byte)0x4D, (byte)0x45, (byte)0x5E, (byte)0xFE, (byte)0x48
-                }
-            );
+            Guid g = typeof(IUiWorkspaceEvents).GUID;
             // FindConnectionPoint reports failure as an HRESULT, which interop turns into an
             // exception, so Init throws when the component has no channel for this interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
@@ -111,15 +105,9 @@ namespace Dorlalix.P5.Interop.Workspace
         private void Init()
         {
             IConnectionPoint cp = null;
-            Guid g = new Guid(
-                new byte[]
-                {
-                    (byte)0x3B, (byte)0x50, (byte)0xE4, (byte)0xAC, (byte)0xED, (byte)0x23, (byte)0x36, (byte)0x40, 
-                    (byte)0x9F, (byte)0xF0, (byte)0x06, (byte)0x4D, (byte)0x45, (byte)0x5E, (byte)0xFE, (byte)0x48
-                }
-            );
-            // The GUID here differs from the workspace provider's in its first byte, so each
-            // provider finds a different channel on the same container.
+            Guid g = typeof(IUiWorkspaceObjectEvents).GUID;
+            // Each provider asks for its own events interface, so each finds a different channel
+            // on the same container.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
             m_ConnectionPoint = (IConnectionPoint)cp;
             m_aEventSinkHelpers = new ArrayList();
