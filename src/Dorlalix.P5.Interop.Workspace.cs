@@ -47,7 +47,7 @@ namespace Dorlalix.P5.Interop.Workspace
             // A failing HRESULT from FindConnectionPoint surfaces as an exception. Then neither
             // field is assigned, so this add fails and the next add tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // A fresh list is created each time, because the last removal sets the list to null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -112,7 +112,7 @@ namespace Dorlalix.P5.Interop.Workspace
                             // Delegate equality compares target and method. So a newly built
                             // delegate for the same method and object matches the one that was
                             // added.
-                            if (((System.Object)sinkHelper.m_OnEnterDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnEnterDelegate.Equals(A_1))
                             {
                                 // The helper leaves the list before Unadvise runs. If Unadvise
                                 // throws, the list already no longer holds this helper.
@@ -186,7 +186,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnExitDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnExitDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnExitDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -249,7 +249,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnKeyDownDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnKeyDownDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnKeyDownDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -312,7 +312,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnKeyPressDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnKeyPressDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnKeyPressDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -375,7 +375,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnKeyUpDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnKeyUpDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnKeyUpDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -438,7 +438,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnMouseWheelDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnMouseWheelDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnMouseWheelDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -501,7 +501,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnClickDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnClickDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnClickDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -564,7 +564,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnDblClickDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnDblClickDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnDblClickDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -627,7 +627,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnMouseDownDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnMouseDownDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnMouseDownDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -690,7 +690,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnMouseUpDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnMouseUpDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnMouseUpDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -753,7 +753,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnMouseMoveDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnMouseMoveDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnMouseMoveDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -816,7 +816,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnDragDropDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnDragDropDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnDragDropDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -879,7 +879,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnDragEnterDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnDragEnterDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnDragEnterDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -942,7 +942,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnDragLeaveDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnDragLeaveDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnDragLeaveDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1005,7 +1005,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnDragOverDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnDragOverDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnDragOverDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1068,7 +1068,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnBeginDragDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnBeginDragDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnBeginDragDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1131,7 +1131,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnKeyPreviewDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnKeyPreviewDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnKeyPreviewDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1194,7 +1194,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnSelectionChangedDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnSelectionChangedDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnSelectionChangedDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1257,7 +1257,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnBeforeMoveCPDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnBeforeMoveCPDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnBeforeMoveCPDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1320,7 +1320,7 @@ namespace Dorlalix.P5.Interop.Workspace
                         IWorkspaceBoxEvents_SinkHelper sinkHelper = (IWorkspaceBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (sinkHelper.m_OnAfterMoveCPDelegate != null)
                         {
-                            if (((System.Object)sinkHelper.m_OnAfterMoveCPDelegate).Equals((System.Object)A_1))
+                            if (sinkHelper.m_OnAfterMoveCPDelegate.Equals(A_1))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -370,23 +370,23 @@ namespace Dorlalix.P5.Interop.Workspace
         /// the same kind of element.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(105)]
         void Save([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(106)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void Load([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
         /// <summary>
         /// AddChild and RemoveChild take any form component, not only workspace components.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(107)]
         void AddChild([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(108)]
         void RemoveChild([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
         /// <summary>
@@ -394,20 +394,20 @@ namespace Dorlalix.P5.Interop.Workspace
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(110)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void BindComponents([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Fore.IForeObject ForeObject);
         /// <summary>
         /// Returns the handler text recorded for an event, selected by its dispatch id. SetEvent at
         /// DispId 152 takes the same id together with a name and a value.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(111)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetEvent([In()] int EventDispId);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(152)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void SetEvent([In()] int EventDispId, [In()] [MarshalAs(UnmanagedType.BStr)] string EventName,
             [In()] [MarshalAs(UnmanagedType.BStr)] string EventValue);
         /// <summary>
@@ -415,11 +415,11 @@ namespace Dorlalix.P5.Interop.Workspace
         /// returns the component for it as an interface.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(113)]
         void ResolveNames([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent SuperParent);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(114)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Forms.IComponent ResolveName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
@@ -428,7 +428,7 @@ namespace Dorlalix.P5.Interop.Workspace
         /// Load.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(116)]
         void AfterLoad();
         /// <summary>
@@ -436,28 +436,28 @@ namespace Dorlalix.P5.Interop.Workspace
         /// point.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(118)]
         void FreeConnectionPoint([In()] bool DoFreeComponent);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(151)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void BeforeLoad();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(153)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void SetParent([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IControl Parent);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(154)]
         void SaveChildList();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(155)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void AfterCreateForm();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(156)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         bool CheckEventAvailable([In()] int EventDispId);
         /// <summary>
         /// Both flags are passed by reference in both directions, so the callee can change the
@@ -465,22 +465,22 @@ namespace Dorlalix.P5.Interop.Workspace
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(158)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void TestDefault([In()] [Out()] ref bool Default, [In()] [Out()] ref bool Cancel);
         /// <summary>
         /// LockChildsUpdate and UnlockChildsUpdate are declared as a pair at DispIds 159 and 160.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(159)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void LockChildsUpdate();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(160)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void UnlockChildsUpdate();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispId(161)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         void OnBeforeFree();
     }
     
@@ -498,86 +498,86 @@ namespace Dorlalix.P5.Interop.Workspace
         /// because COM import interfaces are bound by vtable position.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(105)]
         void Save([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(106)]
         void Load([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.MsXml2.IXMLDOMElement XMLEl);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(107)]
         void AddChild([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(108)]
         void RemoveChild([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(110)]
         void BindComponents([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Fore.IForeObject ForeObject);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(111)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetEvent([In()] int EventDispId);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(152)]
         void SetEvent([In()] int EventDispId, [In()] [MarshalAs(UnmanagedType.BStr)] string EventName,
             [In()] [MarshalAs(UnmanagedType.BStr)] string EventValue);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(113)]
         void ResolveNames([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent SuperParent);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(114)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Dorlalix.P5.Interop.Forms.IComponent ResolveName([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(116)]
         void AfterLoad();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(118)]
         void FreeConnectionPoint([In()] bool DoFreeComponent);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(151)]
         void BeforeLoad();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(153)]
         void SetParent([In()] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IControl Parent);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(154)]
         void SaveChildList();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(155)]
         void AfterCreateForm();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(156)]
         bool CheckEventAvailable([In()] int EventDispId);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(158)]
         void TestDefault([In()] [Out()] ref bool Default, [In()] [Out()] ref bool Cancel);
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(159)]
         void LockChildsUpdate();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(160)]
         void UnlockChildsUpdate();
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(TypeLibFuncFlags.FRestricted)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [DispId(161)]
         void OnBeforeFree();
         /// <summary>

@@ -33,7 +33,7 @@ namespace Dorlalix.P5.Interop.Workspace
             // FindConnectionPoint reports failure as an HRESULT, which interop turns into an
             // exception, so Init throws when the component has no channel for this interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-            m_ConnectionPoint = (IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             // The listener list exists only after Init runs, so it is null until the first Init
             // call.
             m_aEventSinkHelpers = new ArrayList();
@@ -109,7 +109,7 @@ namespace Dorlalix.P5.Interop.Workspace
             // Each provider asks for its own events interface, so each finds a different channel
             // on the same container.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-            m_ConnectionPoint = (IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new ArrayList();
         }
 
