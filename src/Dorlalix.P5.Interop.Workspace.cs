@@ -68,13 +68,10 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
                 // Advise runs before the helper is stored. If it throws, nothing is added and the
                 // list still holds only advised sinks. The cookie it returns is the only handle
-                // Unadvise accepts later.
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                // Kept on the helper so that remove can pass the same cookie to Unadvise.
-                sinkHelper.m_dwCookie = cookie;
+                // Unadvise accepts later, so it is kept on the helper for remove to pass on.
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 // Only this event's delegate slot is filled. The remove methods use that slot to
                 // tell which event a helper belongs to.
                 sinkHelper.m_OnEnterDelegate = A_1;
@@ -157,9 +154,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnExitDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -220,9 +215,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnKeyDownDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -283,9 +276,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnKeyPressDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -346,9 +337,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnKeyUpDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -409,9 +398,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseWheelDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -472,9 +459,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnClickDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -535,9 +520,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDblClickDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -598,9 +581,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseDownDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -661,9 +642,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseUpDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -724,9 +703,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseMoveDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -787,9 +764,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDragDropDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -850,9 +825,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDragEnterDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -913,9 +886,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDragLeaveDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -976,9 +947,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnDragOverDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -1039,9 +1008,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnBeginDragDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -1102,9 +1069,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnKeyPreviewDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -1165,9 +1130,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnSelectionChangedDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -1228,9 +1191,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnBeforeMoveCPDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
@@ -1291,9 +1252,7 @@ namespace Dorlalix.P5.Interop.Workspace
                 if (m_ConnectionPoint == null)
                     Init();
                 IWorkspaceBoxEvents_SinkHelper sinkHelper = new IWorkspaceBoxEvents_SinkHelper();
-                Int32 cookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                sinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnAfterMoveCPDelegate = A_1;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
