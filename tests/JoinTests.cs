@@ -8,7 +8,7 @@ using Xunit;
 namespace WorkspaceInteropTests
 {
     /// <summary>
-    /// Jobs 1-6 need COM to run, so what is checked here is that they are complete and joined.
+    /// The COM classes need COM to run, so what is checked here is that they are complete and joined.
     /// </summary>
     public class JoinTests
     {
